@@ -1,0 +1,62 @@
+using System;
+using MigraDoc.DocumentObjectModel;
+using MigraDoc.DocumentObjectModel.Tables;
+using MigraDoc.DocumentObjectModel.IO;
+using MigraDoc.Rendering;
+using PdfSharp.Pdf;
+using DataGridView = System.Windows.Forms.DataGridView;
+using System.Diagnostics;
+
+namespace HelloMigraDoc
+{
+    /// <summary>
+    /// Represents the program.
+    /// </summary>
+    class Program
+    {
+        public static void Start(DataGridView dataGridView1, string[,] device, string[,] processInfo, string[,] processSummary,
+                        string[] tableLegend, bool currentLogSerializationComplete, string notes, string lblResult)
+        {
+            //get a document
+            Document document = Documents.CreateDocument(dataGridView1, device, processInfo, processSummary, tableLegend,
+                                                            currentLogSerializationComplete, notes, lblResult);
+
+            //save a backup of the mdddl file
+            DdlWriter.WriteToFile(document, "C:\\ProgramData\\Pelratra\\MigraDoc.mdddl");
+
+            
+
+            //----------------------------------------------------------------------------
+            // Create a renderer for the MigraDoc document.
+            PdfDocumentRenderer pdfRenderer = new PdfDocumentRenderer(true, PdfFontEmbedding.Default);
+            pdfRenderer.Document = document;
+
+            // Render the pdf document.
+            pdfRenderer.RenderDocument();
+            
+            DateTime currentDate = DateTime.Now;
+
+            //removes white spaces
+            string batchNo = processInfo[1, 4].Trim();
+            
+            //create a unique file name for the pdf               
+            string filename = "C:\\ProgramData\\Pelratra\\" + currentDate.ToString("yyyy -MM-dd")
+                                          + "_" + batchNo + ".pdf";
+
+
+
+
+
+            //Save the pdf to a file
+            pdfRenderer.PdfDocument.Save(filename);
+
+
+            //show the file in pdf reader
+            Process.Start(filename);
+
+        }
+
+
+
+    }
+}
