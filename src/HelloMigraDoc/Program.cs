@@ -28,7 +28,7 @@ namespace HelloMigraDoc
 
             //----------------------------------------------------------------------------
             // Create a renderer for the MigraDoc document.
-            PdfDocumentRenderer pdfRenderer = new PdfDocumentRenderer(true, PdfFontEmbedding.Default);
+            PdfDocumentRenderer pdfRenderer = new PdfDocumentRenderer(true);
             pdfRenderer.Document = document;
 
             // Render the pdf document.
