@@ -32,7 +32,25 @@ namespace WindowsFormsApplication1 {
 			this.lblResult = new System.Windows.Forms.Label();
 			this.dataGridView1 = new System.Windows.Forms.DataGridView();
 			this.zedGraphControl1 = new ZedGraph.ZedGraphControl();
+			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.label1 = new System.Windows.Forms.Label();
+			this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+			this.label2 = new System.Windows.Forms.Label();
+			this.dateTimePicker2 = new System.Windows.Forms.DateTimePicker();
+			this.label3 = new System.Windows.Forms.Label();
+			this.textBox1 = new System.Windows.Forms.TextBox();
+			this.textBox2 = new System.Windows.Forms.TextBox();
+			this.label4 = new System.Windows.Forms.Label();
+			this.textBox3 = new System.Windows.Forms.TextBox();
+			this.label5 = new System.Windows.Forms.Label();
+			this.comboBox1 = new System.Windows.Forms.ComboBox();
+			this.button1 = new System.Windows.Forms.Button();
+			this.treeView1 = new System.Windows.Forms.TreeView();
+			this.label6 = new System.Windows.Forms.Label();
+			this.textBox4 = new System.Windows.Forms.TextBox();
+			this.button2 = new System.Windows.Forms.Button();
 			this.menuStrip1.SuspendLayout();
+			this.groupBox1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -110,11 +128,169 @@ namespace WindowsFormsApplication1 {
 			this.zedGraphControl1.Size = new System.Drawing.Size(760, 440);
 			this.zedGraphControl1.TabIndex = 4;
 			// 
+			// groupBox1
+			// 
+			this.groupBox1.Controls.Add(this.label1);
+			this.groupBox1.Controls.Add(this.dateTimePicker1);
+			this.groupBox1.Controls.Add(this.label2);
+			this.groupBox1.Controls.Add(this.dateTimePicker2);
+			this.groupBox1.Controls.Add(this.label3);
+			this.groupBox1.Controls.Add(this.textBox1);
+			this.groupBox1.Controls.Add(this.textBox2);
+			this.groupBox1.Controls.Add(this.label4);
+			this.groupBox1.Controls.Add(this.textBox3);
+			this.groupBox1.Controls.Add(this.label5);
+			this.groupBox1.Controls.Add(this.comboBox1);
+			this.groupBox1.Controls.Add(this.button1);
+			this.groupBox1.Location = new System.Drawing.Point(784, 30);
+			this.groupBox1.Name = "groupBox1";
+			this.groupBox1.Size = new System.Drawing.Size(388, 186);
+			this.groupBox1.TabIndex = 5;
+			this.groupBox1.TabStop = false;
+			this.groupBox1.Text = Lang.Search_for_process;
+			// 
+			// label1
+			// 
+			this.label1.AutoSize = true;
+			this.label1.Location = new System.Drawing.Point(10, 24);
+			this.label1.Name = "label1";
+			this.label1.TabIndex = 0;
+			this.label1.Text = Lang.From;
+			// 
+			// dateTimePicker1
+			// 
+			this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+			this.dateTimePicker1.Location = new System.Drawing.Point(120, 20);
+			this.dateTimePicker1.Name = "dateTimePicker1";
+			this.dateTimePicker1.Size = new System.Drawing.Size(140, 20);
+			this.dateTimePicker1.TabIndex = 1;
+			// 
+			// label2
+			// 
+			this.label2.AutoSize = true;
+			this.label2.Location = new System.Drawing.Point(10, 50);
+			this.label2.Name = "label2";
+			this.label2.TabIndex = 2;
+			this.label2.Text = Lang.To;
+			// 
+			// dateTimePicker2
+			// 
+			this.dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+			this.dateTimePicker2.Location = new System.Drawing.Point(120, 46);
+			this.dateTimePicker2.Name = "dateTimePicker2";
+			this.dateTimePicker2.Size = new System.Drawing.Size(140, 20);
+			this.dateTimePicker2.TabIndex = 3;
+			// 
+			// label3
+			// 
+			this.label3.AutoSize = true;
+			this.label3.Location = new System.Drawing.Point(10, 76);
+			this.label3.Name = "label3";
+			this.label3.TabIndex = 4;
+			this.label3.Text = Lang.Process_no;
+			// 
+			// textBox1
+			// 
+			this.textBox1.Location = new System.Drawing.Point(120, 72);
+			this.textBox1.Name = "textBox1";
+			this.textBox1.Size = new System.Drawing.Size(65, 20);
+			this.textBox1.TabIndex = 5;
+			// 
+			// textBox2
+			// 
+			this.textBox2.Location = new System.Drawing.Point(195, 72);
+			this.textBox2.Name = "textBox2";
+			this.textBox2.Size = new System.Drawing.Size(65, 20);
+			this.textBox2.TabIndex = 6;
+			// 
+			// label4
+			// 
+			this.label4.AutoSize = true;
+			this.label4.Location = new System.Drawing.Point(10, 102);
+			this.label4.Name = "label4";
+			this.label4.TabIndex = 7;
+			this.label4.Text = Lang.Process_type;
+			// 
+			// textBox3
+			// 
+			this.textBox3.Location = new System.Drawing.Point(120, 98);
+			this.textBox3.Name = "textBox3";
+			this.textBox3.Size = new System.Drawing.Size(140, 20);
+			this.textBox3.TabIndex = 8;
+			// 
+			// label5
+			// 
+			this.label5.AutoSize = true;
+			this.label5.Location = new System.Drawing.Point(10, 128);
+			this.label5.Name = "label5";
+			this.label5.TabIndex = 9;
+			this.label5.Text = Lang.Process_status;
+			// 
+			// comboBox1
+			// 
+			this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBox1.Items.AddRange(new object[] {
+            "",
+            Lang.Sterilization_completed_successfully,
+            Lang.Sterilization__incorrect_});
+			this.comboBox1.Location = new System.Drawing.Point(120, 124);
+			this.comboBox1.Name = "comboBox1";
+			this.comboBox1.Size = new System.Drawing.Size(260, 21);
+			this.comboBox1.TabIndex = 10;
+			// 
+			// button1
+			// 
+			this.button1.Location = new System.Drawing.Point(120, 152);
+			this.button1.Name = "button1";
+			this.button1.Size = new System.Drawing.Size(140, 24);
+			this.button1.TabIndex = 11;
+			this.button1.Text = Lang.Search;
+			this.button1.UseVisualStyleBackColor = true;
+			this.button1.Click += new System.EventHandler(this.button1_Click);
+			// 
+			// treeView1
+			// 
+			this.treeView1.Location = new System.Drawing.Point(784, 226);
+			this.treeView1.Name = "treeView1";
+			this.treeView1.Size = new System.Drawing.Size(388, 360);
+			this.treeView1.TabIndex = 6;
+			// 
+			// label6
+			// 
+			this.label6.AutoSize = true;
+			this.label6.Location = new System.Drawing.Point(784, 596);
+			this.label6.Name = "label6";
+			this.label6.TabIndex = 7;
+			this.label6.Text = Lang.Note;
+			// 
+			// textBox4
+			// 
+			this.textBox4.Multiline = true;
+			this.textBox4.Location = new System.Drawing.Point(784, 614);
+			this.textBox4.Name = "textBox4";
+			this.textBox4.Size = new System.Drawing.Size(388, 100);
+			this.textBox4.TabIndex = 8;
+			// 
+			// button2
+			// 
+			this.button2.Location = new System.Drawing.Point(1032, 722);
+			this.button2.Name = "button2";
+			this.button2.Size = new System.Drawing.Size(140, 24);
+			this.button2.TabIndex = 9;
+			this.button2.Text = Lang.Save;
+			this.button2.UseVisualStyleBackColor = true;
+			this.button2.Click += new System.EventHandler(this.button2_Click);
+			// 
 			// main_window
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(1184, 761);
+			this.Controls.Add(this.button2);
+			this.Controls.Add(this.textBox4);
+			this.Controls.Add(this.label6);
+			this.Controls.Add(this.treeView1);
+			this.Controls.Add(this.groupBox1);
 			this.Controls.Add(this.zedGraphControl1);
 			this.Controls.Add(this.dataGridView1);
 			this.Controls.Add(this.lblResult);
@@ -126,6 +302,8 @@ namespace WindowsFormsApplication1 {
 			this.menuStrip1.ResumeLayout(false);
 			this.menuStrip1.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+			this.groupBox1.ResumeLayout(false);
+			this.groupBox1.PerformLayout();
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
@@ -142,5 +320,22 @@ namespace WindowsFormsApplication1 {
 		private System.Windows.Forms.Label lblResult;
 		private System.Windows.Forms.DataGridView dataGridView1;
 		private ZedGraph.ZedGraphControl zedGraphControl1;
+		private System.Windows.Forms.GroupBox groupBox1;
+		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.DateTimePicker dateTimePicker1;
+		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.DateTimePicker dateTimePicker2;
+		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.TextBox textBox1;
+		private System.Windows.Forms.TextBox textBox2;
+		private System.Windows.Forms.Label label4;
+		private System.Windows.Forms.TextBox textBox3;
+		private System.Windows.Forms.Label label5;
+		private System.Windows.Forms.ComboBox comboBox1;
+		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.TreeView treeView1;
+		private System.Windows.Forms.Label label6;
+		private System.Windows.Forms.TextBox textBox4;
+		private System.Windows.Forms.Button button2;
 	}
 }

@@ -22,7 +22,27 @@ namespace WindowsFormsApplication1 {
 			InitializeComponent();
 			foreach(string legend in tableLegend)
 				dataGridView1.Columns.Add(legend, legend);
+			comboBox1.SelectedIndex = 0;
+			ZedGraph.GraphPane pane = zedGraphControl1.GraphPane;
+			pane.Title.Text = "";
+			pane.XAxis.Title.Text = Lang.Time + " [s]";
+			pane.YAxis.Title.Text = Lang.Pressure_bar;
+			pane.Y2Axis.Title.Text = Lang.Temperature_C;
+			pane.Y2Axis.IsVisible = true;
 			process = new Process();
+		}
+
+		private void button1_Click(object sender, EventArgs e) {
+			// Empty From: no process-number filter; empty To: the same as From. The status list
+			// is any, completed, incorrect.
+			int processIdStart = textBox1.Text.Trim() == "" ? -1 : int.Parse(textBox1.Text);
+			int processIdEnd = textBox2.Text.Trim() == "" ? processIdStart : int.Parse(textBox2.Text);
+			process.findProcess(treeView1, dateTimePicker1.Value.Date, dateTimePicker2.Value.Date.AddDays(1).AddSeconds(-1),
+				processIdStart, processIdEnd, textBox3.Text.Trim(), new[] { -1, 1, 0 }[comboBox1.SelectedIndex]);
+		}
+
+		private void button2_Click(object sender, EventArgs e) {
+			process.addNote(date, processId, processType, machine, textBox4.Text);
 		}
 
 		private void openToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -68,10 +88,6 @@ namespace WindowsFormsApplication1 {
 			ZedGraph.GraphPane pane = zedGraphControl1.GraphPane;
 			pane.CurveList.Clear();
 			pane.Title.Text = "LOG" + label8.Text;
-			pane.XAxis.Title.Text = Lang.Time + " [s]";
-			pane.YAxis.Title.Text = Lang.Pressure_bar;
-			pane.Y2Axis.Title.Text = Lang.Temperature_C;
-			pane.Y2Axis.IsVisible = true;
 			pane.AddCurve(Lang.Pressure_bar, samples.Select(s => value(s, 1)).ToArray(), samples.Select(s => value(s, 2)).ToArray(), Color.Blue, ZedGraph.SymbolType.None);
 			pane.AddCurve(Lang.Temperature_C, samples.Select(s => value(s, 1)).ToArray(), samples.Select(s => value(s, 3)).ToArray(), Color.Red, ZedGraph.SymbolType.None).IsY2Axis = true;
 			zedGraphControl1.AxisChange();

@@ -47,6 +47,18 @@ namespace WindowsFormsApplication1.Tests {
 			}
 		}
 
+		/// <summary>The tree as machine/day/LOGnnnnn.dat paths, in order.</summary>
+		static string[] search(main_window window, string from, string to, string processNoFrom, string processType, int status) {
+			find<DateTimePicker>(window, "dateTimePicker1").Value = DateTime.Parse(from, CultureInfo.InvariantCulture);
+			find<DateTimePicker>(window, "dateTimePicker2").Value = DateTime.Parse(to, CultureInfo.InvariantCulture);
+			find<TextBox>(window, "textBox1").Text = processNoFrom;
+			find<TextBox>(window, "textBox3").Text = processType;
+			find<ComboBox>(window, "comboBox1").SelectedIndex = status;
+			find<Button>(window, "button1").PerformClick();
+			return find<TreeView>(window, "treeView1").Nodes.Cast<TreeNode>().SelectMany(m => m.Nodes.Cast<TreeNode>()
+				.SelectMany(d => d.Nodes.Cast<TreeNode>().Select(l => m.Text + "/" + d.Text + "/" + l.Text))).ToArray();
+		}
+
 		[Fact]
 		public void MainWindowCarriesTitleFromLang() {
 			using(main_window window = newWindow()) {
@@ -66,6 +78,40 @@ namespace WindowsFormsApplication1.Tests {
 				Assert.Equal("00042", find<Label>(window, "label8").Text);
 				Assert.Equal("Sterilization completed successfully", find<Label>(window, "lblResult").Text);
 				Assert.Equal(1L, query("select count(*) from Process"));
+				window.openLog(writeLog(43, "2026-12-11 14:00:05", "B121", 0, "SJ-0009"));
+				Assert.Equal("Sterilization (incorrect)", find<Label>(window, "lblResult").Text);
+			}
+		}
+
+		[Fact]
+		public void SearchFillsTreeByDateTypeStatusAndProcessNumber() {
+			using(main_window window = newWindow()) {
+				// Shown, as buttons click only when they can be selected.
+				window.Show();
+				window.openLog(writeLog(42, "2026-12-10 08:15:30", "B134", 1, "SJ-0007"));
+				window.openLog(writeLog(43, "2026-12-11 14:00:05", "B121", 0, "SJ-0009"));
+				window.openLog(writeLog(44, "2026-12-11 23:30:00", "B134", 1, "SJ-0007"));
+				window.openLog(writeLog(45, "2026-12-12 09:00:00", "B134", 0, "SJ-0007"));
+				Assert.Equal(new[] { "SJ-0007/2026-12-11/LOG00044.dat", "SJ-0009/2026-12-11/LOG00043.dat" },
+					search(window, "2026-12-11", "2026-12-11", "", "", 0));
+				Assert.Equal(new[] { "SJ-0007/2026-12-10/LOG00042.dat", "SJ-0007/2026-12-11/LOG00044.dat" },
+					search(window, "2026-12-01", "2026-12-31", "", "B134", 1));
+				Assert.Equal(new[] { "SJ-0009/2026-12-11/LOG00043.dat" }, search(window, "2026-12-01", "2026-12-31", "43", "", 0));
+				Assert.Empty(search(window, "2026-12-01", "2026-12-31", "99", "", 0));
+			}
+		}
+
+		[Fact]
+		public void SaveWritesNoteOfOpenedProcessOnly() {
+			using(main_window window = newWindow()) {
+				// Shown, as buttons click only when they can be selected.
+				window.Show();
+				window.openLog(writeLog(42, "2026-12-10 08:15:30", "B134", 1, "SJ-0007"));
+				window.openLog(writeLog(43, "2026-12-11 14:00:05", "B134", 1, "SJ-0007"));
+				find<TextBox>(window, "textBox4").Text = "Indicator strip OK";
+				find<Button>(window, "button2").PerformClick();
+				Assert.Equal("43", query("select group_concat(processId) from Process where note = 'Indicator strip OK'"));
+				Assert.Equal(1L, query("select count(*) from Process where note is null"));
 			}
 		}
 	}
