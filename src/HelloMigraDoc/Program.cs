@@ -4,6 +4,8 @@ using MigraDoc.DocumentObjectModel.Tables;
 using MigraDoc.DocumentObjectModel.IO;
 using MigraDoc.Rendering;
 using PdfSharp.Pdf;
+using PdfSharp.Fonts;
+using PdfSharp.Snippets.Font;
 using DataGridView = System.Windows.Forms.DataGridView;
 using System.Diagnostics;
 
@@ -14,6 +16,16 @@ namespace HelloMigraDoc
     /// </summary>
     class Program
     {
+        /// <summary>
+        /// Sets PDFsharp's font source once per process, before the first render: Windows fonts
+        /// under Windows, a failsafe font elsewhere.
+        /// </summary>
+        static Program()
+        {
+            GlobalFontSettings.UseWindowsFontsUnderWindows = true;
+            GlobalFontSettings.FallbackFontResolver = new FailsafeFontResolver();
+        }
+
         public static void Start(DataGridView dataGridView1, string[,] device, string[,] processInfo, string[,] processSummary,
                         string[] tableLegend, bool currentLogSerializationComplete, string notes, string lblResult)
         {
@@ -40,7 +52,7 @@ namespace HelloMigraDoc
             string batchNo = processInfo[1, 4].Trim();
             
             //create a unique file name for the pdf               
-            string filename = "C:\\ProgramData\\Pelratra\\" + currentDate.ToString("yyyy -MM-dd")
+            string filename = "C:\\ProgramData\\Pelratra\\" + currentDate.ToString("yyyy-MM-dd")
                                           + "_" + batchNo + ".pdf";
 
 

@@ -26,8 +26,13 @@ namespace WindowsFormsApplication1 {
 			this.menuStrip1 = new System.Windows.Forms.MenuStrip();
 			this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.addLogoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.closeTheProgramToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.dataExportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.exportToCSVToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.pDFReportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+			this.openFileDialog2 = new System.Windows.Forms.OpenFileDialog();
 			this.label8 = new System.Windows.Forms.Label();
 			this.lblResult = new System.Windows.Forms.Label();
 			this.dataGridView1 = new System.Windows.Forms.DataGridView();
@@ -57,7 +62,8 @@ namespace WindowsFormsApplication1 {
 			// menuStrip1
 			// 
 			this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileToolStripMenuItem});
+            this.fileToolStripMenuItem,
+            this.dataExportToolStripMenuItem});
 			this.menuStrip1.Location = new System.Drawing.Point(0, 0);
 			this.menuStrip1.Name = "menuStrip1";
 			this.menuStrip1.Size = new System.Drawing.Size(1184, 24);
@@ -68,6 +74,7 @@ namespace WindowsFormsApplication1 {
 			// 
 			this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.openToolStripMenuItem,
+            this.addLogoToolStripMenuItem,
             this.closeTheProgramToolStripMenuItem});
 			this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
 			this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
@@ -80,6 +87,13 @@ namespace WindowsFormsApplication1 {
 			this.openToolStripMenuItem.Text = Lang.Open;
 			this.openToolStripMenuItem.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
 			// 
+			// addLogoToolStripMenuItem
+			// 
+			this.addLogoToolStripMenuItem.Name = "addLogoToolStripMenuItem";
+			this.addLogoToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+			this.addLogoToolStripMenuItem.Text = Lang.Add_logo;
+			this.addLogoToolStripMenuItem.Click += new System.EventHandler(this.addLogoToolStripMenuItem_Click);
+			// 
 			// closeTheProgramToolStripMenuItem
 			// 
 			this.closeTheProgramToolStripMenuItem.Name = "closeTheProgramToolStripMenuItem";
@@ -87,9 +101,36 @@ namespace WindowsFormsApplication1 {
 			this.closeTheProgramToolStripMenuItem.Text = Lang.Close_the_program;
 			this.closeTheProgramToolStripMenuItem.Click += new System.EventHandler(this.closeTheProgramToolStripMenuItem_Click);
 			// 
+			// dataExportToolStripMenuItem
+			// 
+			this.dataExportToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.exportToCSVToolStripMenuItem,
+            this.pDFReportToolStripMenuItem});
+			this.dataExportToolStripMenuItem.Name = "dataExportToolStripMenuItem";
+			this.dataExportToolStripMenuItem.Size = new System.Drawing.Size(80, 20);
+			this.dataExportToolStripMenuItem.Text = Lang.Data_export;
+			// 
+			// exportToCSVToolStripMenuItem
+			// 
+			this.exportToCSVToolStripMenuItem.Name = "exportToCSVToolStripMenuItem";
+			this.exportToCSVToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+			this.exportToCSVToolStripMenuItem.Text = Lang.Export_to_CSV;
+			this.exportToCSVToolStripMenuItem.Click += new System.EventHandler(this.exportToCSVToolStripMenuItem_Click);
+			// 
+			// pDFReportToolStripMenuItem
+			// 
+			this.pDFReportToolStripMenuItem.Name = "pDFReportToolStripMenuItem";
+			this.pDFReportToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+			this.pDFReportToolStripMenuItem.Text = Lang.PDF_Report;
+			this.pDFReportToolStripMenuItem.Click += new System.EventHandler(this.pDFReportToolStripMenuItem_Click);
+			// 
 			// openFileDialog1
 			// 
 			this.openFileDialog1.Filter = "LOG (*.dat)|*.dat";
+			// 
+			// openFileDialog2
+			// 
+			this.openFileDialog2.Filter = "JPEG (*.jpg)|*.jpg;*.jpeg|PNG (*.png)|*.png";
 			// 
 			// label8
 			// 
@@ -314,8 +355,13 @@ namespace WindowsFormsApplication1 {
 		private System.Windows.Forms.MenuStrip menuStrip1;
 		private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem addLogoToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem closeTheProgramToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem dataExportToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem exportToCSVToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem pDFReportToolStripMenuItem;
 		private System.Windows.Forms.OpenFileDialog openFileDialog1;
+		private System.Windows.Forms.OpenFileDialog openFileDialog2;
 		private System.Windows.Forms.Label label8;
 		private System.Windows.Forms.Label lblResult;
 		private System.Windows.Forms.DataGridView dataGridView1;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -94,6 +95,31 @@ namespace WindowsFormsApplication1 {
 			zedGraphControl1.Invalidate();
 
 			process.addProccess(date, processId, processType, processStatus, machine, errorId);
+		}
+
+		private void addLogoToolStripMenuItem_Click(object sender, EventArgs e) {
+			if(openFileDialog2.ShowDialog() == DialogResult.OK)
+				File.Copy(openFileDialog2.FileName, @"C:\ProgramData\Pelratra\companyLogo.jpg", true);
+		}
+
+		private void exportToCSVToolStripMenuItem_Click(object sender, EventArgs e) {
+			new Plot.CsvClass().makeCsv(filePath, label8);
+		}
+
+		private void pDFReportToolStripMenuItem_Click(object sender, EventArgs e) {
+			if(filePath == "") {
+				MessageBox.Show(Lang.File_for_analysis_not_selected);
+				return;
+			}
+			// The report reads the chart from this file.
+			zedGraphControl1.GetImage().Save(@"C:\ProgramData\Pelratra\chart.bmp", ImageFormat.Bmp);
+			string[,] device = { { "", Lang.Device, Lang.Firmware }, { "", machine, firmware } };
+			string[,] processInfo = { { Lang.Process_type, Lang.Error_code, Lang.Process_status, Lang.Date, Lang.Process_no },
+				{ processType, errorId.ToString(), processStatus.ToString(), date.ToString("yyyy-MM-dd HH:mm:ss"), label8.Text } };
+			string[,] processSummary = { { Lang.Maximum_pressure, samples.Max(s => value(s, 2)).ToString() },
+				{ Lang.Maximum_process_temperature, samples.Max(s => value(s, 3)).ToString() },
+				{ Lang.Time, (value(samples.Last(), 1) - value(samples.First(), 1)).ToString() } };
+			HelloMigraDoc.Program.Start(dataGridView1, device, processInfo, processSummary, tableLegend, processStatus == 1, textBox4.Text, lblResult.Text);
 		}
 
 		private void closeTheProgramToolStripMenuItem_Click(object sender, EventArgs e) {

@@ -1,10 +1,13 @@
 using System;
+using System.ComponentModel;
 using System.Data.SQLite;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.IO;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -112,6 +115,23 @@ namespace WindowsFormsApplication1.Tests {
 				find<Button>(window, "button2").PerformClick();
 				Assert.Equal("43", query("select group_concat(processId) from Process where note = 'Indicator strip OK'"));
 				Assert.Equal(1L, query("select count(*) from Process where note is null"));
+			}
+		}
+
+		[Fact]
+		public void PdfReportWritesOnePageReportOfOpenedLog() {
+			File.Copy("logoPelratraS.png", @"C:\ProgramData\Pelratra\logoPelratraS.png", true);
+			string pdf = @"C:\ProgramData\Pelratra\" + DateTime.Now.ToString("yyyy-MM-dd") + "_00042.pdf";
+			File.Delete(pdf);
+			using(main_window window = newWindow()) {
+				window.Show();
+				window.openLog(writeLog(42, "2026-12-10 08:15:30", "B134", 1, "SJ-0007"));
+				try {
+					((ToolStripMenuItem)window.MainMenuStrip.Items["dataExportToolStripMenuItem"]).DropDownItems["pDFReportToolStripMenuItem"].PerformClick();
+				} catch(Win32Exception) {
+					// Under Mono the report's last step, showing the saved PDF, throws.
+				}
+				Assert.Equal(1, PdfReader.Open(pdf, PdfDocumentOpenMode.Import).PageCount);
 			}
 		}
 	}
