@@ -89,8 +89,9 @@ namespace WindowsFormsApplication1 {
 			ZedGraph.GraphPane pane = zedGraphControl1.GraphPane;
 			pane.CurveList.Clear();
 			pane.Title.Text = "LOG" + label8.Text;
-			pane.AddCurve(Lang.Pressure_bar, samples.Select(s => value(s, 1)).ToArray(), samples.Select(s => value(s, 2)).ToArray(), Color.Blue, ZedGraph.SymbolType.None);
-			pane.AddCurve(Lang.Temperature_C, samples.Select(s => value(s, 1)).ToArray(), samples.Select(s => value(s, 3)).ToArray(), Color.Red, ZedGraph.SymbolType.None).IsY2Axis = true;
+			double[] time = samples.Select(s => value(s, 1)).ToArray();
+			pane.AddCurve(Lang.Pressure_bar, time, samples.Select(s => value(s, 2)).ToArray(), Color.Blue, ZedGraph.SymbolType.None);
+			pane.AddCurve(Lang.Temperature_C, time, samples.Select(s => value(s, 3)).ToArray(), Color.Red, ZedGraph.SymbolType.None).IsY2Axis = true;
 			zedGraphControl1.AxisChange();
 			zedGraphControl1.Invalidate();
 
