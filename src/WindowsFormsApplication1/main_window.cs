@@ -69,7 +69,7 @@ namespace WindowsFormsApplication1 {
 			machine = record["machine"];
 			errorId = int.Parse(record["errorId"]);
 			firmware = record["firmware"];
-			samples = File.ReadAllLines(path.Replace(".dat", ".csv")).Where(l => l.Trim() != "").Select(l => l.Split(',')).ToArray();
+			samples = File.ReadAllLines(Path.ChangeExtension(path, ".csv")).Where(l => l.Trim() != "").Select(l => l.Split(',')).ToArray();
 			filePath = path;
 
 			label8.Text = processId.ToString("D5");

@@ -145,6 +145,10 @@ namespace WindowsFormsApplication1 {
 				}
 				sql += " processStatus=@processStatus";              
 			}
+			// With no filter at all, the query has no WHERE.
+			if (first) {
+				sql = @"select * from Process";
+			}
 			// Sorting by machine, then date, puts the day nodes and log leaves under each machine
 			// in date order.
 			sql += " ORDER BY machine, date";

@@ -58,6 +58,10 @@ namespace WindowsFormsApplication1.Tests {
 			find<TextBox>(window, "textBox3").Text = processType;
 			find<ComboBox>(window, "comboBox1").SelectedIndex = status;
 			find<Button>(window, "button1").PerformClick();
+			return tree(window);
+		}
+
+		static string[] tree(main_window window) {
 			return find<TreeView>(window, "treeView1").Nodes.Cast<TreeNode>().SelectMany(m => m.Nodes.Cast<TreeNode>()
 				.SelectMany(d => d.Nodes.Cast<TreeNode>().Select(l => m.Text + "/" + d.Text + "/" + l.Text))).ToArray();
 		}
@@ -101,6 +105,10 @@ namespace WindowsFormsApplication1.Tests {
 					search(window, "2026-12-01", "2026-12-31", "", "B134", 1));
 				Assert.Equal(new[] { "SJ-0009/2026-12-11/LOG00043.dat" }, search(window, "2026-12-01", "2026-12-31", "43", "", 0));
 				Assert.Empty(search(window, "2026-12-01", "2026-12-31", "99", "", 0));
+				// No filter at all: every process.
+				new Process().findProcess(find<TreeView>(window, "treeView1"), DateTime.MinValue, DateTime.MinValue, -1, -1, "", -1);
+				Assert.Equal(new[] { "SJ-0007/2026-12-10/LOG00042.dat", "SJ-0007/2026-12-11/LOG00044.dat", "SJ-0007/2026-12-12/LOG00045.dat",
+					"SJ-0009/2026-12-11/LOG00043.dat" }, tree(window));
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace WindowsFormsApplication1.Plot {
 				MessageBox.Show(Lang.File_for_analysis_not_selected);
 				return;
 			}
-			string[] lines = File.ReadAllLines(filePath.Replace(".dat", ".csv"));
+			string[] lines = File.ReadAllLines(Path.ChangeExtension(filePath, ".csv"));
 			System.Windows.Forms.SaveFileDialog sfd = new System.Windows.Forms.SaveFileDialog();
 			// The suggested file name is today's date plus the trimmed label text.
 			sfd.FileName = DateTime.Now.ToString("yyyy-MM-dd") + "_" + label8.Text.Trim() + ".csv";
