@@ -95,7 +95,7 @@ namespace WindowsFormsApplication1 {
 			zedGraphControl1.AxisChange();
 			zedGraphControl1.Invalidate();
 
-			process.addProccess(date, processId, processType, processStatus, machine, errorId);
+			process.addProcess(date, processId, processType, processStatus, machine, errorId);
 		}
 
 		private void addLogoToolStripMenuItem_Click(object sender, EventArgs e) {

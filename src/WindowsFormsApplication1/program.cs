@@ -42,9 +42,9 @@ namespace WindowsFormsApplication1 {
 		/// </summary>
 		public bool addNote(DateTime date, int processId, string processType, string machine, string note) {
 
-			using(SQLiteConnection m_dbConnection_find = new SQLiteConnection(@"Data Source=C:\ProgramData\Pelratra\Processes.sqlite;Version=3;")) {
-				m_dbConnection_find.Open();
-				using(SQLiteCommand sqlCommand = new SQLiteCommand(m_dbConnection_find)) {
+			using(SQLiteConnection m_dbConnection = new SQLiteConnection(@"Data Source=C:\ProgramData\Pelratra\Processes.sqlite;Version=3;")) {
+				m_dbConnection.Open();
+				using(SQLiteCommand sqlCommand = new SQLiteCommand(m_dbConnection)) {
 					sqlCommand.CommandText = @"UPDATE Process SET note=@note WHERE date=@date AND processId=@processId AND processType=@processType AND machine=@machine";
 					Console.WriteLine( sqlCommand.CommandText + " " +  processType );
 					sqlCommand.Parameters.AddWithValue("@note", note);
@@ -64,7 +64,7 @@ namespace WindowsFormsApplication1 {
 		/// exists; machine is not part of this check. The lookup and the insert use separate
 		/// connections.
 		/// </summary>
-		public bool addProccess(DateTime date, int processId, string processType, int processStratus, string machine, int errorId) {
+		public bool addProcess(DateTime date, int processId, string processType, int processStatus, string machine, int errorId) {
 
 			//find
 			bool found = false;
@@ -94,7 +94,7 @@ namespace WindowsFormsApplication1 {
 					sqlCommand.Parameters.AddWithValue("@date",date);
 					sqlCommand.Parameters.AddWithValue("@processId", processId);
 					sqlCommand.Parameters.AddWithValue("@processType", processType);
-					sqlCommand.Parameters.AddWithValue("@processStatus", processStratus);
+					sqlCommand.Parameters.AddWithValue("@processStatus", processStatus);
 					sqlCommand.Parameters.AddWithValue("@machine", machine);
 					sqlCommand.Parameters.AddWithValue("@errorId", errorId);
 					sqlCommand.ExecuteNonQuery();
@@ -170,27 +170,27 @@ namespace WindowsFormsApplication1 {
                         // leaves the previous results shown.
                         treeView1.Nodes.Clear();
 						while (reader.Read()) {
-                            string treeData = Convert.ToDateTime(reader["date"], CultureInfo.InvariantCulture).ToString("yyyy-MM-dd");
+                            string day = Convert.ToDateTime(reader["date"], CultureInfo.InvariantCulture).ToString("yyyy-MM-dd");
                             Console.WriteLine("processId: " + reader["processId"] + "machine" + reader["machine"]);
 							TreeNode[] hits;							
 							// Node Name is set to the key so ContainsKey and Find can locate it.
 							// Find searches recursively, and hits[0] is the first match.
 							if(!treeView1.Nodes.ContainsKey(reader["machine"].ToString())) {
-								TreeNode nodes = new TreeNode(reader["machine"].ToString());
-                                nodes.Name = reader["machine"].ToString();
-								treeView1.Nodes.Add(nodes);
+								TreeNode machineNode = new TreeNode(reader["machine"].ToString());
+                                machineNode.Name = reader["machine"].ToString();
+								treeView1.Nodes.Add(machineNode);
 								hits = treeView1.Nodes.Find(reader["machine"].ToString(), true);
 							} else {
 								hits = treeView1.Nodes.Find(reader["machine"].ToString(), true);
 							}
 
-							if(!hits[0].Nodes.ContainsKey(treeData)) {
-								TreeNode n = new TreeNode(treeData);
-                                n.Name = treeData;
-                                hits[0].Nodes.Add(n);
-								hits = hits[0].Nodes.Find(treeData, true);
+							if(!hits[0].Nodes.ContainsKey(day)) {
+								TreeNode dayNode = new TreeNode(day);
+                                dayNode.Name = day;
+                                hits[0].Nodes.Add(dayNode);
+								hits = hits[0].Nodes.Find(day, true);
 							} else {
-								hits = hits[0].Nodes.Find(treeData, true);
+								hits = hits[0].Nodes.Find(day, true);
 							}
 
 							int ide = Convert.ToInt32(reader["processId"]);
