@@ -26,7 +26,7 @@ namespace HelloMigraDoc
         /// Creates the report document using MigraDoc document objects.
         /// </summary>
         public static Document CreateDocument(DataGridView dataGridView1, string[,] device, string[,] processInfo, string[,] processSummary,
-                                                string[] tableLegend, bool currentLogSerializationComplete, string notes, string lblResult)
+                                                string[] tableLegend, bool currentLogSterilizationComplete, string notes, string lblResult)
         {
             // Build order is page order: each helper appends to the last section, so the cover
             // section must exist before any table, chart, box or footer is added.
@@ -50,7 +50,7 @@ namespace HelloMigraDoc
             Table table4 = addProcessSummaryTable(document, processSummary);
             // Process phases sit in the left column; result, summary and notes stack in the right
             // column.
-            insertBigTables(document, table3, table4, currentLogSerializationComplete, notes, lblResult);
+            insertBigTables(document, table3, table4, currentLogSterilizationComplete, notes, lblResult);
             insertBox(document);
 
             insertFooter(document);
@@ -267,11 +267,11 @@ namespace HelloMigraDoc
             return table;
         }
 
-        public static void insertBigTables(Document document, Table table1, Table table2, bool currentLogSerializationComplete, string notes, string lblResult)
+        public static void insertBigTables(Document document, Table table1, Table table2, bool currentLogSterilizationComplete, string notes, string lblResult)
         {
             Table table = new Table();          
             // The result row has white text on a green or red fill that depends on the
-            // serialization flag; the label text is the same either way.
+            // sterilization flag; the label text is the same either way.
             table.Borders.Width = borderForAll;
             Column column = table.AddColumn(Unit.FromCentimeter(5));
             column.Format.Alignment = ParagraphAlignment.Center;
@@ -281,7 +281,7 @@ namespace HelloMigraDoc
             //Valideringsrad
             row.Height = Unit.FromCentimeter(1.2);
             row.VerticalAlignment = VerticalAlignment.Center;
-            if (currentLogSerializationComplete)
+            if (currentLogSterilizationComplete)
             {
                 row.Shading.Color = new Color(141, 192, 68); //green              
                 row.Cells[0].AddParagraph(lblResult);
@@ -395,16 +395,15 @@ namespace HelloMigraDoc
                 row = table.AddRow();
                 row.Height = Unit.FromCentimeter(0.6);
                 row.VerticalAlignment = VerticalAlignment.Center;
-                // Despite its name, this is the column index within the current row.
-                rowCounter = 0;
+                colCounter = 0;
                 //Setting the backcolor of the new row
-                if (colCounter % 2 == 0) row.Shading.Color = new Color(221, 241, 252);
+                if (rowCounter % 2 == 0) row.Shading.Color = new Color(221, 241, 252);
 
                 //for each DataGridView cell in the row
                 foreach (DataGridViewCell dgvCell in dgvRow.Cells)
                 {
                     //Add a migraDoc cell at the end of the row
-                    Cell cell = row.Cells[rowCounter];
+                    Cell cell = row.Cells[colCounter];
 
                     // Null cells print as empty text rather than throwing.
                     if (dgvCell.Value == null) textValue = "";
@@ -413,9 +412,9 @@ namespace HelloMigraDoc
                     //Add a migraDoc paragraph with the value of the dataGridView cell to migraDoc cell
                     cell.AddParagraph(textValue);
 
-                    rowCounter++;
+                    colCounter++;
                 }
-                colCounter++;
+                rowCounter++;
             }
 
             return table;

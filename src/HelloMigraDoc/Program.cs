@@ -27,11 +27,11 @@ namespace HelloMigraDoc
         }
 
         public static void Start(DataGridView dataGridView1, string[,] device, string[,] processInfo, string[,] processSummary,
-                        string[] tableLegend, bool currentLogSerializationComplete, string notes, string lblResult)
+                        string[] tableLegend, bool currentLogSterilizationComplete, string notes, string lblResult)
         {
             //get a document
             Document document = Documents.CreateDocument(dataGridView1, device, processInfo, processSummary, tableLegend,
-                                                            currentLogSerializationComplete, notes, lblResult);
+                                                            currentLogSterilizationComplete, notes, lblResult);
 
             //save a backup of the mdddl file
             DdlWriter.WriteToFile(document, "C:\\ProgramData\\Pelratra\\MigraDoc.mdddl");
