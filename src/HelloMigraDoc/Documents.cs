@@ -103,7 +103,7 @@ namespace HelloMigraDoc
 
             table.TopPadding = Unit.FromCentimeter(0.3);
             table.BottomPadding = Unit.FromCentimeter(0.3);
-            Column column = table.AddColumn(Unit.FromCentimeter(3.5));
+            table.AddColumn(Unit.FromCentimeter(3.5));
 
             table.AddColumn(Unit.FromCentimeter(12));
 
@@ -303,7 +303,7 @@ namespace HelloMigraDoc
             table3.RightPadding = 3;
             table3.TopPadding = 3;
             table3.Borders.Width = borderForAll;
-            Column column2 = table3.AddColumn(Unit.FromCentimeter(5));
+            table3.AddColumn(Unit.FromCentimeter(5));
              
             // Spacer row above the notes.
             row = table3.AddRow();
@@ -323,8 +323,8 @@ namespace HelloMigraDoc
             Table table4 = new Table();
 
             // 11.3 + 5 = 16.3 cm, about the width of the box below (16.4 cm).
-            column = table4.AddColumn(Unit.FromCentimeter(11.3));
-            column2 = table4.AddColumn(Unit.FromCentimeter(5));
+            table4.AddColumn(Unit.FromCentimeter(11.3));
+            table4.AddColumn(Unit.FromCentimeter(5));
                     
             //sub row
             row = table4.AddRow();
@@ -497,10 +497,9 @@ namespace HelloMigraDoc
 
         static void insertFooter(Document document)
         {
-            DateTime dateToday = DateTime.Today;
             Paragraph paragraph = new Paragraph();
             // Uses the date only, in day-month-year order, e.g. 05-03-2024.
-            paragraph.AddText("Print " + dateToday.ToString("dd-MM-yyyy"));
+            paragraph.AddText("Print " + DateTime.Today.ToString("dd-MM-yyyy"));
             paragraph.Format.Alignment = ParagraphAlignment.Center;
             paragraph.Format.Font.Size = 12;
             paragraph.Format.SpaceBefore = Unit.FromCentimeter(0.3);

@@ -46,13 +46,11 @@ namespace HelloMigraDoc
             // Render the pdf document.
             pdfRenderer.RenderDocument();
             
-            DateTime currentDate = DateTime.Now;
-
             //removes white spaces
             string batchNo = processInfo[1, 4].Trim();
             
             //create a unique file name for the pdf               
-            string filename = "C:\\ProgramData\\Pelratra\\" + currentDate.ToString("yyyy-MM-dd")
+            string filename = "C:\\ProgramData\\Pelratra\\" + DateTime.Now.ToString("yyyy-MM-dd")
                                           + "_" + batchNo + ".pdf";
 
 

@@ -70,9 +70,8 @@ namespace WindowsFormsApplication1 {
 			bool found = false;
 			using (SQLiteConnection m_dbConnection_find = new SQLiteConnection(@"Data Source=C:\ProgramData\Pelratra\Processes.sqlite;Version=3;")) {
 				m_dbConnection_find.Open();
-				String sql_select = @"select * from Process WHERE processId=@processId AND processType=@processType AND date=@date";
 				using(SQLiteCommand sqlCommand_select = new SQLiteCommand(m_dbConnection_find)) {
-					sqlCommand_select.CommandText = sql_select;
+					sqlCommand_select.CommandText = @"select * from Process WHERE processId=@processId AND processType=@processType AND date=@date";
 					sqlCommand_select.Parameters.AddWithValue("@processId", processId);
 					sqlCommand_select.Parameters.AddWithValue("@processType", processType);
 					sqlCommand_select.Parameters.AddWithValue("@date", date);
@@ -193,10 +192,9 @@ namespace WindowsFormsApplication1 {
 								hits = hits[0].Nodes.Find(day, true);
 							}
 
-							int ide = Convert.ToInt32(reader["processId"]);
 							// Leaf text is the process id padded to five digits, e.g. 42 gives
 							// "LOG00042.dat".
-							hits[0].Nodes.Add("LOG" + ide.ToString("D5") + ".dat");
+							hits[0].Nodes.Add("LOG" + Convert.ToInt32(reader["processId"]).ToString("D5") + ".dat");
 						}
 					}
 				}

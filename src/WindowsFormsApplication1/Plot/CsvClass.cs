@@ -25,7 +25,7 @@ namespace WindowsFormsApplication1.Plot {
                 string[] joinedArray = new string[1 + lines.Length];
                 header.CopyTo(joinedArray, 0);
                 lines.CopyTo(joinedArray, 1);
-                File.WriteAllLines(sfd.FileName, joinedArray.ToArray());
+                File.WriteAllLines(sfd.FileName, joinedArray);
             }
 		}
 	}
